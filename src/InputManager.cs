@@ -10,17 +10,18 @@ public class InputManager : MonoBehaviour {
             SingletonBehaviour<GameManager>.instance.playerCarBehaviour.ChangeTrack(-1);
         }
 
-        // Braking lasts from key press to key release; the else means a press and release in the
-        // same frame only starts braking.
+        // Braking lasts from key press to key release.
         if (Input.GetKeyDown("down")) {
             SingletonBehaviour<GameManager>.instance.playerCarBehaviour.StartBraking();
-        } else if (Input.GetKeyUp("down")) {
+        }
+        if (Input.GetKeyUp("down")) {
             SingletonBehaviour<GameManager>.instance.playerCarBehaviour.StopBraking();
         }
 
         if (Input.GetKeyDown("up")) {
             SingletonBehaviour<GameManager>.instance.playerCarBehaviour.StartTurbo();
-        } else if (Input.GetKeyUp("up")) {
+        }
+        if (Input.GetKeyUp("up")) {
             SingletonBehaviour<GameManager>.instance.playerCarBehaviour.StopTurbo();
         }
 

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CurvatureManager : SingletonBehaviour<CurvatureManager> {
+
+    public Vector2 offset;
+
+}

@@ -1,0 +1,5 @@
+public class GameManager : SingletonBehaviour<GameManager> {
+
+    public PlayerCarBehaviour playerCarBehaviour;
+
+}

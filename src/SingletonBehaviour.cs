@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SingletonBehaviour<T> : MonoBehaviour {
+
+    public static T instance;
+
+    protected void Awake() {
+        instance = (T)(object)this;
+    }
+
+}

@@ -1,0 +1,5 @@
+public class SoundManager : SingletonBehaviour<SoundManager> {
+
+    public float volume;
+
+}
